@@ -48,6 +48,7 @@ namespace ZaltaTia.MianForm
         int Order= 0;
         string out_trade = "";
         int S = 0;
+        gregn6Lib.GridppReportClass Report;
         #endregion
 
         public Receipt()
@@ -129,13 +130,13 @@ namespace ZaltaTia.MianForm
                 switch (list[i].ToString())
                 {
                     case "允许免单":
-                        Gratislab.Enabled = true;
+                        Gratislab.Enabled = Gratislab.Parent.Visible = true;
                         break;
                     case "折扣":
                         MainWater.DiscountGroup.Visible = true;
                         break;
                     case "允许抹零":
-                        RemovePointLabels.Enabled = true;
+                        RemovePointLabels.Enabled = RemovePointLabels.Visible = true;
                         break;
                     case "允许反结账":
                         BillForm.RightSkinContext.Visible = true;
@@ -151,8 +152,8 @@ namespace ZaltaTia.MianForm
             CCWin.SkinControl.SkinRadioButton SkinRadioButton = (CCWin.SkinControl.SkinRadioButton)sender;
             if (SkinRadioButton.Checked == true)
             {
-                Payment = SkinRadioButton.Text;
                 scanCheck.Checked = false;
+                Payment = SkinRadioButton.Text;
                 Auth_code_txt.Enabled = false;
             }
         }
@@ -288,6 +289,14 @@ namespace ZaltaTia.MianForm
             }
         }
         /// <summary>
+        /// 打印账单
+        /// </summary>
+        public void PrintBills()
+        {
+            ReportInitialize();
+            Report.Print(false);
+        }
+        /// <summary>
         /// 折扣编辑框
         /// </summary>
         private void discountLabel_Click(object sender, EventArgs e)
@@ -321,7 +330,9 @@ namespace ZaltaTia.MianForm
         /// </summary>
         private void gratislab_Click(object sender, EventArgs e)
         {
-    
+            Payment = "免单";
+            ActualMonetaryLabel.Text = "实收金额：0";
+            ReceiptButton_Click(sender, e);
         }
         /// <summary>
         /// 挂账

@@ -1,0 +1,11 @@
+#!/usr/bin/env bash
+# Builds the program, starts the cloud server replacement on 127.0.0.1:8090 and runs ZaltaTia.
+set -euo pipefail
+cd "$(dirname "$0")/.."
+dotnet build ZaltaTia.slnx -nologo -v q
+(cd stubs/CloudServer/bin/Debug/net48 && exec mono CloudServer.exe 8090) &
+server=$!
+trap 'kill $server' EXIT
+sleep 2
+cd 002_ZaltaTia/bin/Debug/net48
+mono ZaltaTia.exe
