@@ -153,9 +153,11 @@ namespace CloudServer
             return value.Length == 0 ? "" : Time(value).ToString("yyyy-MM-dd HH:mm:ss");
         }
 
-        private static float Number(string value)
+        /// <summary>A number as sent: whole numbers without a decimal point.</summary>
+        private static JToken Number(string value)
         {
-            return value.Length == 0 ? 0 : float.Parse(value, System.Globalization.CultureInfo.InvariantCulture);
+            float number = value.Length == 0 ? 0 : float.Parse(value, System.Globalization.CultureInfo.InvariantCulture);
+            return number == Math.Floor(number) ? new JValue((long)number) : new JValue(number);
         }
 
         /// <summary>True when the filter is empty or the row's field equals it.</summary>
@@ -299,7 +301,7 @@ namespace CloudServer
                         return Fail(409, "会员卡号或手机号已存在");
                     }
                     Table("Members").Add(new JObject { ["Id"] = NewId(), ["ShopId"] = shop, ["MemCarId"] = p("MemCarId"), ["MemCarName"] = p("MemCarName"), ["Phone"] = p("Phone"),
-                        ["MemGrade"] = p("MemGrade"), ["Discount"] = Number(p("Discount")), ["Integral"] = (int)Number(p("Integral")), ["Balance"] = Number(p("Balance")), ["condition"] = p("condition") });
+                        ["MemGrade"] = p("MemGrade"), ["Discount"] = Number(p("Discount")), ["Integral"] = Number(p("Integral")), ["Balance"] = Number(p("Balance")), ["condition"] = p("condition") });
                     return Ok(null);
                 case "ModifyMemStatus":
                     return Update(rows("Members").Where(m => (string)m["MemCarId"] == p("MemCarId")), "condition", p("condition"), "没有该会员");
