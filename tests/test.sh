@@ -7,7 +7,7 @@ out=tests/ZaltaTia.Tests/bin/Debug/net48
 cp ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/* "$out"
 cd "$out"
 set +e
-xvfb-run -a mono xunit.console.exe ZaltaTia.Tests.dll -noshadow -parallel none | tee xunit.log
+xvfb-run -a mono xunit.console.exe ZaltaTia.Tests.dll -noshadow -noappdomain -parallel none | tee xunit.log
 code=${PIPESTATUS[0]}
 set -e
 read -r total failed errors <<<"$(sed -n 's/.*Total: \([0-9]*\), Errors: \([0-9]*\), Failed: \([0-9]*\).*/\1 \3 \2/p' xunit.log | tail -n 1)"

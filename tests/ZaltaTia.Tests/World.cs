@@ -60,6 +60,13 @@ namespace ZaltaTia.Tests
             return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
         }
 
+        /// <summary>Types the auth code into the scan-pay box and presses Enter.</summary>
+        public static void Scan(Form form, string authCode)
+        {
+            Field<TextBox>(form, "Auth_code_txt").Text = authCode;
+            form.GetType().GetMethod("Auth_code_txt_KeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, new KeyPressEventArgs('\r') });
+        }
+
         /// <summary>Calls a form's event handler as its control would.</summary>
         public static void Call(object form, string handler)
         {
@@ -91,6 +98,17 @@ namespace ZaltaTia.Tests
                 action();
             }
             return this;
+        }
+
+        /// <summary>Lets the program's own timers run until done, at most the given seconds.</summary>
+        public static void Until(Func<bool> done, int seconds)
+        {
+            DateTime end = DateTime.Now.AddSeconds(seconds);
+            while (!done() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
         }
 
         private Timer NewTimer()
