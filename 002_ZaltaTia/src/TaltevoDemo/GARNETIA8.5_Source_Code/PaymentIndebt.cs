@@ -204,7 +204,7 @@ namespace ZaltaTia
 					});
 					if (array[0] == "1")
 					{
-						this.ReceiptManage.UPdatafill(this.out_trade, array[1], "", "支付成功");
+						this.ReceiptManage.UPdatafill(this.out_trade, array[1], "支付成功", "");
 						this.InsertPI();
 					}
 					else if (array[0] == "0")
