@@ -1,6 +1,7 @@
 // Stand-in for the CSkin control library (CCWin), which is not available here.
 // Each class is the plain WinForms control it skins, holding only the members the
 // designers and forms of ZaltaTia set; the skin properties are kept and not drawn.
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 using CCWin.SkinClass;
@@ -11,6 +12,13 @@ namespace CCWin
     /// <summary>Form with a coloured caption; here a plain form.</summary>
     public class Skin_Color : Form
     {
+        public Skin_Color()
+        {
+            // A dialog shown and never disposed must not be disposed from the finalizer
+            // thread: under Mono that throws and ends the program.
+            GC.SuppressFinalize(this);
+        }
+
         public Color CaptionBackColorBottom { get; set; }
         public Color CaptionBackColorTop { get; set; }
         public Font CaptionFont { get; set; }

@@ -47,6 +47,16 @@ namespace ZaltaTia.Tests
             return (screen ?? new Screen()).On(work).Run(() => World.Field<SkinButton>(main, "ReceiptButton").PerformClick());
         }
 
+        /// <summary>Takes payment for the cart with the payment method.</summary>
+        public static Screen Sell(MainWater main, string payment)
+        {
+            return Receive(main, r =>
+            {
+                Pay(r, payment);
+                World.Field<SkinButton>(r, "ReceiptButton").PerformClick();
+            });
+        }
+
         public static void Pay(Form form, string payment)
         {
             Control panel = World.Field<Control>(form, "PaymentPanel");
