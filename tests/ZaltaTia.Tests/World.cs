@@ -97,6 +97,10 @@ namespace ZaltaTia.Tests
             {
                 action();
             }
+            foreach (Form form in seen)
+            {
+                form.Dispose();
+            }
             return this;
         }
 
