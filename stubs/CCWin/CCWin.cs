@@ -146,8 +146,22 @@ namespace CCWin.SkinControl
     /// <summary>Text box with a grey hint shown while it is empty.</summary>
     public class SkinWaterTextBox : TextBox
     {
-        public Color WaterColor { get; set; }
-        public string WaterText { get; set; }
+        private readonly Label water = new Label { AutoSize = true, BackColor = Color.Transparent };
+
+        public SkinWaterTextBox()
+        {
+            Controls.Add(water);
+            water.Click += (sender, e) => Focus();
+        }
+
+        public Color WaterColor { get { return water.ForeColor; } set { water.ForeColor = value; } }
+        public string WaterText { get { return water.Text; } set { water.Text = value; } }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            water.Visible = TextLength == 0;
+            base.OnTextChanged(e);
+        }
     }
 
     /// <summary>List view; the owner drawing is not done here, so it keeps the plain drawing.</summary>
@@ -197,6 +211,7 @@ namespace CCWin.SkinControl
         public SkinListBox()
         {
             SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+            ForeColor = SystemColors.ControlText;//CSkin draws the rows itself, not in the parent's colour
             Items = new SkinListBoxItemCollection(base.Items);
         }
 
