@@ -3,9 +3,7 @@
 set -euo pipefail
 cd "$(dirname "$0")/.."
 dotnet build ZaltaTia.slnx -nologo -v q
-out=tests/ZaltaTia.Tests/bin/Debug/net48
-cp ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/* "$out"
-cd "$out"
+cd tests/ZaltaTia.Tests/bin/Debug/net48
 set +e
 xvfb-run -a mono xunit.console.exe ZaltaTia.Tests.dll -noshadow -noappdomain -parallel none | tee xunit.log
 code=${PIPESTATUS[0]}
