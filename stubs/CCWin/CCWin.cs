@@ -43,6 +43,11 @@ namespace CCWin
         public Point ControlBoxOffset { get; set; }
         public int ControlBoxSpace { get; set; }
         public bool TitleCenter { get; set; }
+
+        // CSkin draws its caption inside the form; here the window's own caption comes on top,
+        // so the designed size limits would cut off the form's foot and are not applied.
+        public new Size MaximumSize { get; set; }
+        public new Size MinimumSize { get; set; }
         public Color TitleColor { get; set; }
     }
 
@@ -85,7 +90,10 @@ namespace CCWin.SkinControl
     public class SkinGroupBox : GroupBox
     {
         public Color BorderColor { get; set; }
-        public Color RectBackColor { get; set; }
+        private Color rectBackColor;
+
+        /// <summary>CSkin fills the box with this colour.</summary>
+        public Color RectBackColor { get { return rectBackColor; } set { rectBackColor = value; BackColor = value; } }
         public RoundStyle RoundStyle { get; set; }
         public Color TitleBorderColor { get; set; }
         public Color TitleRectBackColor { get; set; }
