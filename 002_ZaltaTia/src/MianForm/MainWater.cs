@@ -36,10 +36,10 @@ namespace ZaltaTia
         private void MainWater_Load(object sender, EventArgs e)
         {
             new ReceiptManage().ReadBTC(Program.ShopName);//扫呗参数
-            Show(CommSectBox, MainWaterManage.CommSect());
+            ShowItems(CommSectBox, MainWaterManage.CommSect());
         }
 
-        private static void Show(ListBox ListBox, List<string> list)
+        private static void ShowItems(ListBox ListBox, List<string> list)
         {
             ListBox.Items.Clear();
             ListBox.Items.AddRange(list.ToArray());
@@ -50,7 +50,7 @@ namespace ZaltaTia
         {
             if (CommSectBox.SelectedItem != null)
             {
-                Show(GoCategBox, MainWaterManage.GoCateg(CommSectBox.SelectedItem.ToString()));
+                ShowItems(GoCategBox, MainWaterManage.GoCateg(CommSectBox.SelectedItem.ToString()));
                 WaresBox.Items.Clear();
                 TasteBox.Items.Clear();
                 UnitBox.Items.Clear();
@@ -61,7 +61,7 @@ namespace ZaltaTia
         {
             if (GoCategBox.SelectedItem != null)
             {
-                Show(WaresBox, MainWaterManage.WaresInfo(GoCategBox.SelectedItem.ToString()));
+                ShowItems(WaresBox, MainWaterManage.WaresInfo(GoCategBox.SelectedItem.ToString()));
                 TasteBox.Items.Clear();
                 UnitBox.Items.Clear();
             }
@@ -71,8 +71,8 @@ namespace ZaltaTia
         {
             if (WaresBox.SelectedItem != null)
             {
-                Show(TasteBox, MainWaterManage.tasteS(WaresBox.SelectedItem.ToString()));
-                Show(UnitBox, MainWaterManage.Price(WaresBox.SelectedItem.ToString()));
+                ShowItems(TasteBox, MainWaterManage.tasteS(WaresBox.SelectedItem.ToString()));
+                ShowItems(UnitBox, MainWaterManage.Price(WaresBox.SelectedItem.ToString()));
             }
         }
 
