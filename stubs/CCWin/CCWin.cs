@@ -1,6 +1,7 @@
 // Stand-in for the CSkin control library (CCWin), which is not available here.
 // Each class is the plain WinForms control it skins, holding only the members the
-// designers and forms of ZaltaTia set; the skin properties are kept and not drawn.
+// designers and forms of ZaltaTia set; the skin properties are kept, and only the group
+// boxes' colour and the text boxes' hint are shown.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -62,14 +63,14 @@ namespace CCWin
 
 namespace CCWin.SkinClass
 {
-    public enum ControlState { Normal, Hover, Pressed, Focused }
+    public enum ControlState { Normal }
 
-    public enum RoundStyle { None, TopLeft, TopRight, BottomLeft, BottomRight, Left, Right, Top, Bottom, All }
+    public enum RoundStyle { None, All }
 }
 
 namespace CCWin.SkinControl
 {
-    public enum DrawStyle { None, Img, Draw }
+    public enum DrawStyle { None, Img }
 
     public class SkinLabel : Label
     {

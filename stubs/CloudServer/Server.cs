@@ -191,7 +191,7 @@ namespace CloudServer
             }
             if (act == "WatsStaffLogin")
             {
-                JObject staff = seed["Staff"].Children<JObject>().FirstOrDefault(s => Is(s, "CashierId", Get(q, "CashierId")) && Get(q, "CashierId").Length > 0
+                JObject staff = seed["Staff"].Children<JObject>().FirstOrDefault(s => (string)s["CashierId"] == Get(q, "CashierId")
                     && (string)s["CaPassWord"] == Get(q, "CaPassWord") && (string)s["ShopId"] == Get(q, "ShopId"));
                 if (staff == null)
                 {
