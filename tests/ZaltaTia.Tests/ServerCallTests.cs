@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.Windows.Forms;
 using System.Linq;
 using BriraDex;
 using ModelS;
@@ -40,6 +42,8 @@ namespace ZaltaTia.Tests
             Screen screen = new Screen().Run(() => stored = server.InsertMember(Card("V0001", "13900000009")));
             Assert.False(stored);
             Assert.Equal(new[] { "查询会员信息：会员卡号或手机号已存在" }, screen.Messages);
+            Assert.Contains("act=RegisterMember&Phone=13900000009&MemCarId=V0001", File.ReadAllText(Path.Combine(Application.StartupPath, "Log.txt")));
+            Assert.DoesNotContain(Program.StaffToken, File.ReadAllText(Path.Combine(Application.StartupPath, "Log.txt")));
             Assert.Equal(2, server.ShowMember("", "", "").Count);
         }
 
