@@ -127,13 +127,6 @@ namespace CCWin.SkinControl
 
     public class SkinRadioButton : RadioButton
     {
-        public ControlState ControlState { get; set; }
-        public Image DownBack { get; set; }
-        public Image MouseBack { get; set; }
-        public Image NormlBack { get; set; }
-        public Image SelectedDownBack { get; set; }
-        public Image SelectedMouseBack { get; set; }
-        public Image SelectedNormlBack { get; set; }
     }
 
     public class SkinFlowLayoutPanel : FlowLayoutPanel
