@@ -8,5 +8,6 @@ dotnet build ZaltaTia.slnx -nologo -v q
 server=$!
 trap 'kill $server' INT TERM
 sleep 2
+mkdir -p "${XDG_DESKTOP_DIR:-$HOME/Desktop}"
 (cd 002_ZaltaTia/bin/Debug/net48 && exec mono ZaltaTia.exe) &
 wait $server

@@ -111,15 +111,18 @@ namespace ZaltaTia.Tests
         {
             MainWater main = Shop.WithCart("1002");
             Charge(main, "13700000001", new Screen());
-            Type(main, "IndebtPhoneTxt", "13700000001");
+            Action settle = () => World.Field<SkinButton>(main, "IndebtButton").PerformClick();
             Screen screen = new Screen().On<PaymentIndebt>(p =>
             {
                 Assert.Equal("收款金额：25.5", World.Field<SkinLabel>(p, "PriceLabel").Text);
                 World.Field<SkinButton>(p, "ReceiptButton").PerformClick();
                 Shop.Pay(p, "微信");
                 World.Field<SkinButton>(p, "ReceiptButton").PerformClick();
-            }).Run(() => World.Field<SkinButton>(main, "IndebtButton").PerformClick());
-            Assert.Equal(new[] { "请选择付款方式", "结清成功" }, screen.Messages);
+            }).Run(settle);
+            Assert.Equal("25.5", Account("13700000001")[5]);
+            Type(main, "IndebtPhoneTxt", "13700000001");
+            screen.Run(settle);
+            Assert.Equal(new[] { "电话号码不能为空", "请选择付款方式", "结清成功" }, screen.Messages);
             string[] account = Account("13700000001");
             Assert.Equal("0", account[5]);
             Assert.Equal(DateTime.Now.Date, Convert.ToDateTime(account[6]).Date);
@@ -133,7 +136,7 @@ namespace ZaltaTia.Tests
             World.StartAs("1002");
             MainWater main = new MainWater();
             main.Show();
-            Type(main, "CardTxt", "V0001");
+            Action recharge = () => World.Field<SkinButton>(main, "RechargeButton").PerformClick();
             Screen screen = new Screen().On<Recharge>(r =>
             {
                 World.Call(r, "OKButton_Click");
@@ -141,9 +144,12 @@ namespace ZaltaTia.Tests
                 World.Call(r, "OKButton_Click");
                 Type(r, "RechargeTxt", "100");
                 World.Call(r, "OKButton_Click");
-            }).Run(() => World.Field<SkinButton>(main, "RechargeButton").PerformClick());
-            Assert.Equal(new[] { "请选择付款方式", "充值金额为空", "充值成功" }, screen.Messages);
+            }).Run(recharge);
+            Type(main, "CardTxt", "V0001");
+            screen.Run(recharge);
+            Assert.Equal(new[] { "会员卡号不能为空", "请选择付款方式", "充值金额为空", "充值成功" }, screen.Messages);
             Assert.Equal(600, new MenberFormManage().SM("V0001").Balance1);
+            Assert.Equal(5, new MenberFormManage().SM("V0002").Balance1);
             string[] record = new MenberFormManage().ShowOrderlsit(DateTime.Today.ToString(), DateTime.Now.AddMinutes(1).ToString()).Single().Split(',');
             Assert.Equal(new[] { "1", "100", "现金", "1002" }, new[] { record[1], record[3], record[4], record[5] });
             main.Close();

@@ -171,6 +171,11 @@ namespace ZaltaTia
         /// </summary>
         private void RechargeButton_Click(object sender, EventArgs e)
         {
+            if (CardTxt.Text.Length == 0)
+            {
+                ExitSYS.show("提示", "会员卡号不能为空");
+                return;
+            }
             new Recharge() { MCard = CardTxt.Text }.ShowDialog();
         }
 
@@ -179,6 +184,11 @@ namespace ZaltaTia
         /// </summary>
         private void IndebtButton_Click(object sender, EventArgs e)
         {
+            if (IndebtPhoneTxt.Text.Length == 0)
+            {
+                ExitSYS.show("提示", "电话号码不能为空");
+                return;
+            }
             List<string> list = IndebtManage.indebt("", IndebtPhoneTxt.Text, "");
             if (list.Count == 0)
             {
