@@ -121,7 +121,7 @@ namespace CloudServer
                 int eq = pair.IndexOf('=');
                 if (eq > 0)
                 {
-                    q[Uri.UnescapeDataString(pair.Substring(0, eq)).Trim()] = Uri.UnescapeDataString(pair.Substring(eq + 1)).Trim();
+                    q[Uri.UnescapeDataString(pair.Substring(0, eq))] = Uri.UnescapeDataString(pair.Substring(eq + 1)).Trim();
                 }
             }
             return q;

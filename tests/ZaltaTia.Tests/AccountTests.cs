@@ -62,12 +62,16 @@ namespace ZaltaTia.Tests
                 Type(m, "PhoneTxt", "13900000002");
                 World.Call(m, "SelectButton_Click");
                 World.Call(m, "OKButton_Click");
+                Type(m, "PhoneTxt", "13900000001");
+                World.Call(m, "SelectButton_Click");
+                World.Stale(() => World.Call(m, "OKButton_Click"));
                 m.Close();
             });
             Shop.Receive(main, r => { World.Call(r, "MemberLabel_Click"); r.Close(); }, screen);
-            Assert.Equal(new[] { "电话号码不能为空", "余额不足!" }, screen.Messages);
+            Assert.Equal(new[] { "电话号码不能为空", "余额不足!", "员工口令无效，请重新登录", "收款失败" }, screen.Messages);
             Assert.Empty(Shop.Orders());
             Assert.Equal(5, new MenberFormManage().SM("V0002").Balance1);
+            Assert.Equal(500, new MenberFormManage().SM("V0001").Balance1);
             main.Close();
         }
 
@@ -89,7 +93,7 @@ namespace ZaltaTia.Tests
             MainWater main = Shop.WithCart("1002");
             Screen screen = new Screen().On<AddIndebt>(a =>
             {
-                Type(a, "NameTxt", "赵六");
+                Type(a, "NameTxt", "赵六&孙八");
                 Type(a, "IDNoTxt", "110101198001010000");
                 Type(a, "PhoneTxt", "13700000009");
                 World.Field<SkinButton>(a, "OKButton").PerformClick();
@@ -98,11 +102,14 @@ namespace ZaltaTia.Tests
                 World.Call(p, "SelectButton_Click");
                 Type(p, "PhoneTxt", "13700000009");
                 World.Call(p, "SelectButton_Click");
+                World.Call(p, "SelectButton_Click");
+                World.Stale(() => World.Call(p, "OKButton_Click"));
                 p.Close();
             });
             Shop.Receive(main, r => { World.Call(r, "IndebtPLab_Click"); r.Close(); }, screen);
-            Assert.Equal(new[] { "电话号码不能为空", "没有该账号，\r\n是否添加挂账账号", "添加成功" }, screen.Messages);
-            Assert.Equal(new[] { "赵六", "110101198001010000", "13700000009", "1", "0" }, Account("13700000009").Skip(1).Take(5));
+            Assert.Equal(new[] { "电话号码不能为空", "没有该账号，\r\n是否添加挂账账号", "添加成功", "员工口令无效，请重新登录", "收款失败" }, screen.Messages);
+            Assert.Empty(Shop.Orders());
+            Assert.Equal(new[] { "赵六&孙八", "110101198001010000", "13700000009", "1", "0" }, Account("13700000009").Skip(1).Take(5));
             main.Close();
         }
 
@@ -127,6 +134,13 @@ namespace ZaltaTia.Tests
             Assert.Equal("0", account[5]);
             Assert.Equal(DateTime.Now.Date, Convert.ToDateTime(account[6]).Date);
             Assert.Empty(new BriraDex.BillFormServer().ShowOrder("", "", "", "1"));
+
+            Shop.Pick(main, "饮品", "果茶", "柠檬茶", null, 1);
+            Charge(main, "13700000001", new Screen());
+            screen = new Screen().On<PaymentIndebt>(p => World.ScanTwiceUntilPaid(p, "P700")).Run(settle);
+            Assert.Equal(new[] { "等待支付", "结清成功" }, new[] { screen.Messages[0], screen.Messages[2] });
+            Assert.Equal(3, screen.Messages.Count);
+            Assert.Equal("0", Account("13700000001")[5]);
             main.Close();
         }
 
@@ -140,18 +154,32 @@ namespace ZaltaTia.Tests
             Screen screen = new Screen().On<Recharge>(r =>
             {
                 World.Call(r, "OKButton_Click");
+                World.Scan(r, "P500");
                 Shop.Pay(r, "现金");
+                World.Call(r, "OKButton_Click");
+                Type(r, "RechargeTxt", ".");
                 World.Call(r, "OKButton_Click");
                 Type(r, "RechargeTxt", "100");
                 World.Call(r, "OKButton_Click");
             }).Run(recharge);
             Type(main, "CardTxt", "V0001");
             screen.Run(recharge);
-            Assert.Equal(new[] { "会员卡号不能为空", "请选择付款方式", "充值金额为空", "充值成功" }, screen.Messages);
+            Assert.Equal(new[] { "会员卡号不能为空", "请选择付款方式", "充值金额有误", "充值金额为空", "充值金额有误", "充值成功" }, screen.Messages);
             Assert.Equal(600, new MenberFormManage().SM("V0001").Balance1);
             Assert.Equal(5, new MenberFormManage().SM("V0002").Balance1);
             string[] record = new MenberFormManage().ShowOrderlsit(DateTime.Today.ToString(), DateTime.Now.AddMinutes(1).ToString()).Single().Split(',');
             Assert.Equal(new[] { "1", "100", "现金", "1002" }, new[] { record[1], record[3], record[4], record[5] });
+
+            Type(main, "CardTxt", "V0002");
+            screen = new Screen().On<Recharge>(r =>
+            {
+                Type(r, "RechargeTxt", "10");
+                World.ScanTwiceUntilPaid(r, "P600");
+            }).Run(recharge);
+            Assert.Equal(new[] { "等待支付", "充值成功" }, new[] { screen.Messages[0], screen.Messages[2] });
+            Assert.Equal(3, screen.Messages.Count);
+            Assert.Equal(15, new MenberFormManage().SM("V0002").Balance1);
+            Assert.Equal(2, new MenberFormManage().ShowOrderlsit(DateTime.Today.ToString(), DateTime.Now.AddMinutes(1).ToString()).Count);
             main.Close();
         }
     }

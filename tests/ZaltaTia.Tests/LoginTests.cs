@@ -33,6 +33,7 @@ namespace ZaltaTia.Tests
             World.Start();
             Login login = new Login();
             Assert.Equal(new[] { "密码不正确" }, LogIn(login, "13800000000", "123").Messages);
+            Assert.Equal(new[] { "密码不正确" }, LogIn(login, "13800000000", "888888&1").Messages);
             Assert.Equal("true", GMManage.Reads("SYSTEM", "FirstLog", ""));
         }
 
@@ -59,6 +60,7 @@ namespace ZaltaTia.Tests
             Assert.Equal(new[] { "用户名为空" }, LogIn(new Login(), "", "1001").Messages);
             Assert.Equal(new[] { "密码为空" }, LogIn(new Login(), "1001", "").Messages);
             Assert.Equal(new[] { "工号或密码错误" }, LogIn(new Login(), "1001", "9").Messages);
+            Assert.Equal(new[] { "工号或密码错误" }, LogIn(new Login(), "1001", "1001&x").Messages);
             LogIn(new Login(), "1001", "1001");
             Login next = new Login();
             Assert.Equal(new[] { "1001尚未交班" }, LogIn(next, "1002", "1002").Messages);

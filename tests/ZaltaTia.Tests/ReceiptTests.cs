@@ -29,15 +29,17 @@ namespace ZaltaTia.Tests
         }
 
         [Fact]
-        public void NoPaymentMethodIsRefused()
+        public void NoPaymentMethodOrFailedOrderStoresNothing()
         {
             MainWater main = Shop.WithCart("1002");
             Screen screen = Shop.Receive(main, r =>
             {
                 World.Field<SkinButton>(r, "ReceiptButton").PerformClick();
+                Shop.Pay(r, "现金");
+                World.Stale(() => World.Field<SkinButton>(r, "ReceiptButton").PerformClick());
                 r.Close();
             });
-            Assert.Equal(new[] { "请选择付款方式" }, screen.Messages);
+            Assert.Equal(new[] { "请选择付款方式", "员工口令无效，请重新登录", "收款失败" }, screen.Messages);
             Assert.Empty(Shop.Orders());
             Assert.Equal(2, MainWater.SkinListBoxS.Items.Count);
             main.Close();

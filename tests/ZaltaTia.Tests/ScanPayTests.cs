@@ -33,17 +33,19 @@ namespace ZaltaTia.Tests
         [Fact]
         public void WaitingTradeIsPolledUntilPaid()
         {
-            MainWater main = Shop.WithCart("1002");
+            MainWater main = Shop.WithCart("1001");
             Screen screen = Shop.Receive(main, r =>
             {
-                World.Scan(r, "P200");
-                CloudServer.SaobeiGateway.MarkPaid("P200");
-                Screen.Until(() => !r.Visible, 8);
+                World.Call(r, "RemovePointLabel_Click");
+                World.ScanTwiceUntilPaid(r, "P200");
             });
             Assert.Equal("等待支付", screen.Messages[0]);
             Assert.StartsWith("收款成功\r\nCH", screen.Messages[1]);
             Assert.Equal("收款成功", screen.Messages[2]);
-            Assert.Equal("扫呗支付", Assert.Single(Shop.Orders())[4]);
+            Assert.Equal(3, screen.Messages.Count);
+            string[] order = Assert.Single(Shop.Orders());
+            Assert.Equal(new[] { "25", "扫呗支付" }, new[] { order[3], order[4] });
+            Assert.Equal("2500", Record("P200")[2]);
             Assert.Empty(new ReceiptServer().QueryAbnormalBTC());
             main.Close();
         }

@@ -15,7 +15,7 @@ namespace ZaltaTia.Tests
     {
         private static T_MemberCard Card(string card, string phone)
         {
-            return new T_MemberCard { MemCarId1 = card, MemCarName1 = "钱七", Phone1 = phone, MemGrade1 = "银卡", Discount1 = 0.95f, Integral1 = 0, Balance1 = 30 };
+            return new T_MemberCard { MemCarId1 = card, MemCarName1 = "钱七&孙八", Phone1 = phone, MemGrade1 = "银卡", Discount1 = 0.95f, Integral1 = 0, Balance1 = 30 };
         }
 
         [Fact]
@@ -25,11 +25,12 @@ namespace ZaltaTia.Tests
             MenberFormServer server = new MenberFormServer();
             Assert.Equal("V0001,张三,13900000001,金卡,0.9,120,500,正常", server.ShowMember("", "", "")[0]);
             Assert.True(server.InsertMember(Card("V0003", "13900000003")));
-            Assert.Equal("V0003,钱七,13900000003,银卡,0.95,0,30,正常", server.ShowMember("13900000003", "", "").Single());
+            Assert.Equal("V0003,钱七&孙八,13900000003,银卡,0.95,0,30,正常", server.ShowMember("", "", "钱七&孙八").Single());
             T_MemberCard lost = Card("V0003", "");
             lost.Condition = "挂失";
             Assert.True(server.UPDatacondition(lost));
             Assert.EndsWith(",挂失", server.ShowMember("", "V0003", "").Single());
+            Assert.Null(new ReceiptServer().Memberinfo("13900000003", "", "").MemCarId1);
             Assert.Equal(3, server.ShowMember("", "", "").Count);
         }
 

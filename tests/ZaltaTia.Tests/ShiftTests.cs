@@ -73,7 +73,7 @@ namespace ZaltaTia.Tests
             Assert.Equal(new[] { "1", "25.5", "1", "100", "2", "125.5" }, new[] { "CountCash", "TotalCash", "CountMember", "TotalMember", "Counttotal", "Totaltotal" }.Select(l => Text(handover, l)));
             Assert.Equal(new[] { "1", "20", "1", "50" }, new[] { "EarningS", "EarningSum", "MS", "MSum" }.Select(l => Text(handover, l)));
             Assert.Equal("= 195.5", Text(handover, "TME"));
-            World.Field<TextBox>(handover, "NameTxt").Text = "冰块";
+            World.Field<TextBox>(handover, "NameTxt").Text = "冰块&吸管";
             World.Field<TextBox>(handover, "PiceTxt").Text = "10";
             World.Call(handover, "SelectButton_Click");
             Assert.Equal("= 115.5", Text(handover, "handin"));
@@ -85,7 +85,7 @@ namespace ZaltaTia.Tests
             string[] hand = manage.ShowOrderlist(Now(-5), Now(5)).Single().Split(',');
             Assert.Equal(new[] { id, "1002", "195.5", "45.5" }, new[] { hand[0], hand[1], hand[3], hand[4] });
             Assert.Equal(new[] { "现金,1,25.5," + id, "微信,1,20," + id }, manage.ShowHandOverInfolist(new List<string> { id }));
-            Assert.Equal(new[] { "冰块,10," + id }, manage.ShowExpendlist(new List<string> { id }));
+            Assert.Equal(new[] { "冰块&吸管,10," + id }, manage.ShowExpendlist(new List<string> { id }));
             handover.Close();
             main.Close();
         }
@@ -105,10 +105,12 @@ namespace ZaltaTia.Tests
                 name.Text = "冰块";
                 price.Text = "";
                 World.Call(handover, "SelectButton_Click");
+                price.Text = ".";
+                World.Call(handover, "SelectButton_Click");
                 price.Text = "5";
                 World.Call(handover, "SelectButton_Click");
             });
-            Assert.Equal(new[] { "请输入项目名称", "请输入项目金额", "支出项超出收入" }, screen.Messages);
+            Assert.Equal(new[] { "请输入项目名称", "请输入项目金额", "请输入项目金额", "支出项超出收入" }, screen.Messages);
             Assert.Equal(0, World.Field<SkinListBox>(handover, "storeListBox").Items.Count);
             handover.Close();
         }

@@ -49,6 +49,15 @@ namespace ZaltaTia.Tests
             Program.LogTime = DateTime.Now.AddMinutes(-1);
         }
 
+        /// <summary>Runs the action with the cashier's staff token gone stale, so that the server refuses every call.</summary>
+        public static void Stale(Action action)
+        {
+            string token = GMManage.Reads("SYSTEM", "StaffToken", "");
+            new GMManage().WriteS("SYSTEM", "StaffToken", "stale");
+            action();
+            new GMManage().WriteS("SYSTEM", "StaffToken", token);
+        }
+
         public static string PrintText()
         {
             string path = Path.Combine(Application.StartupPath, "print.txt");
@@ -65,6 +74,15 @@ namespace ZaltaTia.Tests
         {
             Field<TextBox>(form, "Auth_code_txt").Text = authCode;
             form.GetType().GetMethod("Auth_code_txt_KeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, new KeyPressEventArgs('\r') });
+        }
+
+        /// <summary>Presses Enter twice on the auth code; the code is then paid and the form's own polling runs until it closes.</summary>
+        public static void ScanTwiceUntilPaid(Form form, string authCode)
+        {
+            Scan(form, authCode);
+            Scan(form, authCode);
+            CloudServer.SaobeiGateway.MarkPaid(authCode);
+            Screen.Until(() => !form.Visible, 8);
         }
 
         /// <summary>Calls a form's event handler as its control would.</summary>

@@ -82,6 +82,7 @@ namespace ZaltaTia
                 else
                 {
                     ExitSYS.show("提示", "收款失败");
+                    return;
                 }
 
                 if (ReceiptManage.InsertOrders(OrderShop))

@@ -148,7 +148,10 @@ namespace ZaltaTia
                 Sum = lines.Count.ToString(),
                 Price = Receipt.Price.ToString()
             };
-            new Receipt().ShowDialog();
+            using (Receipt receipt = new Receipt())
+            {
+                receipt.ShowDialog();
+            }
         }
 
         private void BillButton_Click(object sender, EventArgs e)
@@ -176,7 +179,10 @@ namespace ZaltaTia
                 ExitSYS.show("提示", "会员卡号不能为空");
                 return;
             }
-            new Recharge() { MCard = CardTxt.Text }.ShowDialog();
+            using (Recharge recharge = new Recharge() { MCard = CardTxt.Text })
+            {
+                recharge.ShowDialog();
+            }
         }
 
         /// <summary>
@@ -196,7 +202,7 @@ namespace ZaltaTia
                 return;
             }
             string[] indebt = list[0].Split(',');
-            new PaymentIndebt()
+            using (PaymentIndebt paymentIndebt = new PaymentIndebt()
             {
                 IndebtId = indebt[0],
                 Price1 = float.Parse(indebt[5]),
@@ -207,7 +213,10 @@ namespace ZaltaTia
                     ReDateTime1 = Convert.ToDateTime(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")),
                     Staff1 = Program.StName
                 }
-            }.ShowDialog();
+            })
+            {
+                paymentIndebt.ShowDialog();
+            }
         }
     }
 }

@@ -48,6 +48,7 @@ namespace ZaltaTia.MianForm
         int Order= 0;
         string out_trade = "";
         int S = 0;
+        System.Windows.Forms.Timer timer;//扫呗支付查询
         gregn6Lib.GridppReportClass Report;
         #endregion
 
@@ -239,6 +240,7 @@ namespace ZaltaTia.MianForm
             }else
             {
                 ExitSYS.show("提示", "收款失败");
+                return;
             }
 
             #endregion
@@ -382,11 +384,11 @@ namespace ZaltaTia.MianForm
         #region code输入回车后 进行扫呗请求
         private void Auth_code_txt_KeyPress(object sender, KeyPressEventArgs e)
         {//textbox事件 输入框
-            if (e.KeyChar == 13)
+            if (e.KeyChar == 13 && (timer == null || !timer.Enabled))//等待支付时不再发起
             {
                 Payment = scanCheck.Text;
                 string Auth_code = Auth_code_txt.Text;//条码或授权码
-                string Total_fee = (Receipt.Price * 100).ToString();//总金额 分为档
+                string Total_fee = Math.Round(float.Parse(ActualMonetaryLabel.Text.Split('：')[1]) * 100).ToString();//实收金额 分为档
                 T_BTC T_BTC = new T_BTC()
                 {
                     Channel_trade_no = "",
@@ -414,7 +416,7 @@ namespace ZaltaTia.MianForm
                     else if (State[0] == "0")
                     {
                         ExitSYS.show("提示", "等待支付");
-                        System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+                        timer = new System.Windows.Forms.Timer(components);
                         timer.Interval = 5000;//设置计时器的触发时间（毫秒）
                         timer.Tick += queryS;//委托 queryS事件在计时器启动后每周（5000ms）查询状态
                         timer.Start();//开始查询 

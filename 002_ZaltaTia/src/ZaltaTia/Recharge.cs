@@ -29,6 +29,7 @@ namespace ZaltaTia
         string Payment = "";
         string out_trade = "";
         int S = 0;
+        Timer timer2;
         public Recharge()
         {
             InitializeComponent();
@@ -107,6 +108,12 @@ namespace ZaltaTia
                 ExitSYS.show("提示", "充值金额为空");
                 return;
             }
+            float ReMoney;
+            if (!float.TryParse(RechargeTxt.Text, out ReMoney))
+            {
+                ExitSYS.show("提示", "充值金额有误");
+                return;
+            }
             string Balance = BalanceTxt.Text;
             string[] BalanceS = Balance.Split(':');
             float B = Single.Parse(BalanceS[1]) + Single.Parse(RechargeTxt.Text);
@@ -152,7 +159,8 @@ namespace ZaltaTia
             try
             {
                 ADDMembers();
-                ReceiptManage.UPdatafill(out_trade_no, "", "", "会员充值");
+                if (this.DialogResult == System.Windows.Forms.DialogResult.OK)
+                    ReceiptManage.UPdatafill(out_trade_no, "", "", "会员充值");
              
             }
             catch (Exception x)
@@ -162,12 +170,17 @@ namespace ZaltaTia
         }
         private void Auth_code_txt_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == 13 && (timer2 == null || !timer2.Enabled))
             {
                 this.Payment = scanCheck.Text;
                 string auth_code = Auth_code_txt.Text;
-                float Total_fee = float.Parse(RechargeTxt.Text);
-                string fee = (Total_fee* 100).ToString();
+                float Total_fee;
+                if (!float.TryParse(RechargeTxt.Text, out Total_fee))
+                {
+                    ExitSYS.show("提示", "充值金额有误");
+                    return;
+                }
+                string fee = Math.Round(Total_fee* 100).ToString();
                 T_BTC btc = new T_BTC()
                 {
                     Channel_trade_no = "",
@@ -195,7 +208,7 @@ namespace ZaltaTia
                     else if (strArr[0] == "0")
                     {
                         ExitSYS.show("提示", "等待支付");
-                        Timer timer2 = new Timer();
+                        timer2 = new Timer(components);
                         timer2.Interval = 5000;
                         timer2.Tick += new EventHandler(queryS);
                         timer2.Start();

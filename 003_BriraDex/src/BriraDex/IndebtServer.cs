@@ -24,11 +24,11 @@ namespace BriraDex
             string URL = myIni.ReadString("SYSTEM", "URL", "");
 
             string url = URL + "/Staff?act=AddIndebt" +
-            "&MemCarName=" + T_indebt.MemCarName1 +
-            "&IDNo=" + T_indebt.IDNo1 +
-            "&Phone=" + T_indebt.Phone1 +
+            "&MemCarName=" + Uri.EscapeDataString(T_indebt.MemCarName1) +
+            "&IDNo=" + Uri.EscapeDataString(T_indebt.IDNo1) +
+            "&Phone=" + Uri.EscapeDataString(T_indebt.Phone1) +
             "&SumMoney=" + T_indebt.SumMoney1 +
-            "&ReDateTime=" + T_indebt.ReDateTime1 +
+            "&ReDateTime=" + Uri.EscapeDataString(T_indebt.ReDateTime1.ToString()) +
             "&StaffToken=" + Token +
             "&ShopID=" + ShopID;
 
@@ -56,7 +56,7 @@ namespace BriraDex
             string Token = myIni.ReadString("SYSTEM", "StaffToken", "");//员工口令
             string ShopID = myIni.ReadString("SYSTEM", "ShopID", "");
             string URL = myIni.ReadString("SYSTEM", "URL", "");
-            string url = URL + "/Staff?act=QueryIndebt&IDNo=" + IDNo + "&Phone=" + Phone + "&MemCarName=" + MemCarName + "&StaffToken=" + Token + "&ShopID=" + ShopID;
+            string url = URL + "/Staff?act=QueryIndebt&IDNo=" + Uri.EscapeDataString(IDNo) + "&Phone=" + Uri.EscapeDataString(Phone) + "&MemCarName=" + Uri.EscapeDataString(MemCarName) + "&StaffToken=" + Token + "&ShopID=" + ShopID;
 
             string Rx = TALTEVO.Common.HttpUitls.Post(url, "", "");
             MainRoot Roota = JsonConvert.DeserializeObject<MainRoot>(Rx);

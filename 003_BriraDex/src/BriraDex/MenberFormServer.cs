@@ -20,7 +20,7 @@ namespace BriraDex
             string token = myIni.ReadString("SYSTEM", "StaffToken", "");
             string getid = myIni.ReadString("SYSTEM", "ShopID", "");
             string url = myIni.ReadString("SYSTEM", "URL", "");
-            string name_url = url + "/Staff?act=QueryMemberInfo&Phone=" + Phone + "&MemCarId=" + MemCarId + "&MemCarName=" + MemCarName + "&StaffToken=" + token + "&ShopID=" + getid;
+            string name_url = url + "/Staff?act=QueryMemberInfo&Phone=" + Uri.EscapeDataString(Phone) + "&MemCarId=" + Uri.EscapeDataString(MemCarId) + "&MemCarName=" + Uri.EscapeDataString(MemCarName) + "&StaffToken=" + token + "&ShopID=" + getid;
             string result = HttpUitls.Post(name_url, "", "");
             MainRoot result_model = JsonConvert.DeserializeObject<MainRoot>(result);
             if (result_model.Status == 200)
@@ -50,7 +50,7 @@ namespace BriraDex
             string token = myIni.ReadString("SYSTEM", "StaffToken", "");
             string getid = myIni.ReadString("SYSTEM", "ShopID", "");
             string url = myIni.ReadString("SYSTEM", "URL", "");
-            string name_url = url + "/Staff?act=RegisterMember&Phone=" + T_MemberCard.Phone1 + "&MemCarId=" + T_MemberCard.MemCarId1 + "&MemCarName=" + T_MemberCard.MemCarName1 + "&MemGrade=" + T_MemberCard.MemGrade1 + "&Discount=" + T_MemberCard.Discount1 + "&Integral=" + T_MemberCard.Integral1 + "&Balance=" + T_MemberCard.Balance1 + "&condition=" + condition + "&StaffToken=" + token + "&ShopID=" + getid;
+            string name_url = url + "/Staff?act=RegisterMember&Phone=" + Uri.EscapeDataString(T_MemberCard.Phone1) + "&MemCarId=" + Uri.EscapeDataString(T_MemberCard.MemCarId1) + "&MemCarName=" + Uri.EscapeDataString(T_MemberCard.MemCarName1) + "&MemGrade=" + Uri.EscapeDataString(T_MemberCard.MemGrade1) + "&Discount=" + T_MemberCard.Discount1 + "&Integral=" + T_MemberCard.Integral1 + "&Balance=" + T_MemberCard.Balance1 + "&condition=" + condition + "&StaffToken=" + token + "&ShopID=" + getid;
             string result = HttpUitls.Post(name_url, "", "");
             MainRoot result_model = JsonConvert.DeserializeObject<MainRoot>(result);
             if (result_model.Status == 200)
@@ -101,7 +101,7 @@ namespace BriraDex
             string token = myIni.ReadString("SYSTEM", "StaffToken", "");
             string getid = myIni.ReadString("SYSTEM", "ShopID", "");
             string url = myIni.ReadString("SYSTEM", "URL", "");
-            string name_url = url + "/Staff?act=ModifyMemStatus&condition=" + T_MemberCard.Condition + "&MemCarId=" + T_MemberCard.MemCarId1 + "&StaffToken=" + token + "&ShopID=" + getid;
+            string name_url = url + "/Staff?act=ModifyMemStatus&condition=" + Uri.EscapeDataString(T_MemberCard.Condition) + "&MemCarId=" + Uri.EscapeDataString(T_MemberCard.MemCarId1) + "&StaffToken=" + token + "&ShopID=" + getid;
             string result = HttpUitls.Post(name_url, "", "");
             MainRoot result_model = JsonConvert.DeserializeObject<MainRoot>(result);
             if (result_model.Status == 200)

@@ -1,6 +1,7 @@
 using ModelS;
 using ModelS.API;
 using Newtonsoft.Json;
+using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using TALTEVO.Common;
@@ -187,7 +188,7 @@ namespace BriraDex
             string token = myIni.ReadString("SYSTEM", "StaffToken", "");
             string getid = myIni.ReadString("SYSTEM", "ShopID", "");
             string url = myIni.ReadString("SYSTEM", "URL", "");
-            string name_url = url + "/Staff?act=AddExpend&ExpendName=" + T_Expend.ExpendName1 + "&HandOverId=" + T_Expend.HandOverId1 + "&Moneys=" + T_Expend.Moneys1 + "&StaffToken=" + token + "&ShopID=" + getid;
+            string name_url = url + "/Staff?act=AddExpend&ExpendName=" + Uri.EscapeDataString(T_Expend.ExpendName1) + "&HandOverId=" + T_Expend.HandOverId1 + "&Moneys=" + T_Expend.Moneys1 + "&StaffToken=" + token + "&ShopID=" + getid;
             string result = HttpUitls.Post(name_url, "", "");
             MainRoot result_model = JsonConvert.DeserializeObject<MainRoot>(result);
             if (result_model.Status != 200)

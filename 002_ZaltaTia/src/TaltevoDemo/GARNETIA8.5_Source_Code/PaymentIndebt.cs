@@ -51,6 +51,8 @@ namespace ZaltaTia
 
 		private int S = 0;
 
+		private Timer timer;
+
 		private IContainer components = null;
 
 		public float Price1
@@ -175,11 +177,11 @@ namespace ZaltaTia
 
 		private void Auth_code_txt_KeyPress(object sender, KeyPressEventArgs e)
 		{
-			if (e.KeyChar == '\r')
+			if (e.KeyChar == '\r' && (this.timer == null || !this.timer.Enabled))
 			{
 				this.Payment = this.scanCheck.Text;
 				string text = this.Auth_code_txt.Text;
-				string total_fee = (this.Price * 100f).ToString();
+				string total_fee = Math.Round(this.Price * 100f).ToString();
 				T_BTC t_BTC = new T_BTC
 				{
 					Channel_trade_no = "",
@@ -210,7 +212,7 @@ namespace ZaltaTia
 					else if (array[0] == "0")
 					{
 						ExitSYS.show("提示", "等待支付");
-						Timer timer = new Timer();
+						this.timer = new Timer(this.components);
 						timer.Interval = 5000;
 						timer.Tick += new EventHandler(this.queryS);
 						timer.Start();

@@ -99,15 +99,16 @@ namespace ZaltaTia
        
         private void SelectButton_Click(object sender, EventArgs e)
         { 
+            float pice;
             if (NameTxt.TextLength == 0)
             {
                 ExitSYS.show("提示", "请输入项目名称");
             }
-            else if (PiceTxt.TextLength == 0)
+            else if (!float.TryParse(PiceTxt.Text, out pice))
             {
                 ExitSYS.show("提示", "请输入项目金额");
             }
-            else if (float.Parse(Totaltotal.Text) - float.Parse(PiceTxt.Text) < 0)
+            else if (float.Parse(Totaltotal.Text) - expend - pice < 0)
             {
                 ExitSYS.show("提示", "支出项超出收入");
             }

@@ -183,7 +183,7 @@ namespace ZaltaTia
         private void skinButton1_Click(object sender, EventArgs e)    //password输入框，弹出键盘
         {
             System.Diagnostics.Process p = System.Diagnostics.Process.Start("osk");
-            p.CloseMainWindow();
+            p.Dispose();
             
         }
         /// <summary>
@@ -347,7 +347,7 @@ namespace ZaltaTia
         {
             if (e.KeyChar == '\r')
             {
-                LonIn();
+                logButton_Click(sender, e);
             }
         }
 

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using ModelS;
@@ -36,7 +37,7 @@ namespace BriraDex
         public bool IsLogin(T_Users T_Users)
         {
             string Url = myIni.ReadString("SYSTEM", "URL", "");
-            string MyUrl = Url + "/Login?act=WatsBossLogin&Phone=" + T_Users.Phone1 + "&PassWord=" + T_Users.PassWord1;
+            string MyUrl = Url + "/Login?act=WatsBossLogin&Phone=" + Uri.EscapeDataString(T_Users.Phone1) + "&PassWord=" + Uri.EscapeDataString(T_Users.PassWord1);
             string result = HttpUitls.Post(MyUrl, "", "");
             Root respon = JsonConvert.DeserializeObject<Root>(result);
             if (respon.Status == "ok")
@@ -60,7 +61,7 @@ namespace BriraDex
         {
             string  Url = myIni.ReadString("SYSTEM", "URL", "");
             string ShopId = myIni.ReadString("SYSTEM", "ShopID", "");
-            string MyUrl = Url + "/Login?act=WatsStaffLogin&CashierId=" + Staff.CashierId1 + "&CaPassWord=" + Staff.CaPassWord1 +"&ShopId=" + ShopId;
+            string MyUrl = Url + "/Login?act=WatsStaffLogin&CashierId=" + Uri.EscapeDataString(Staff.CashierId1) + "&CaPassWord=" + Uri.EscapeDataString(Staff.CaPassWord1) +"&ShopId=" + ShopId;
             string result = HttpUitls.Post(MyUrl, "", "");
             StaffLog respon = JsonConvert.DeserializeObject<StaffLog>(result);
             if (respon.Status == 200)

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Newtonsoft.Json;
@@ -47,7 +48,7 @@ namespace BriraDex
         public List<string> GoCateg(string stafftoken, string shoptoken, string CommSeName)
         {
             string Url = myIni.ReadString("SYSTEM", "URL", "");
-            string MyUrl = Url + "/Staff?act=QueryGoodType&stafftoken=" + stafftoken + "&shopid=" + shoptoken + "&CommSeName=" + CommSeName;
+            string MyUrl = Url + "/Staff?act=QueryGoodType&stafftoken=" + stafftoken + "&shopid=" + shoptoken + "&CommSeName=" + Uri.EscapeDataString(CommSeName);
             string result = HttpUitls.Post(MyUrl, "", "");
             MainRoot respon = JsonConvert.DeserializeObject<MainRoot>(result);
             List<string> list = new List<string>();
@@ -72,7 +73,7 @@ namespace BriraDex
         public List<string> WaresInfo(string stafftoken, string shoptoken, string CategName)
         {
             string Url = myIni.ReadString("SYSTEM", "URL", "");
-            string MyUrl = Url + "/Staff?act=QueryWarChiName&stafftoken=" + stafftoken + "&shopid=" + shoptoken + "&CategName=" + CategName;
+            string MyUrl = Url + "/Staff?act=QueryWarChiName&stafftoken=" + stafftoken + "&shopid=" + shoptoken + "&CategName=" + Uri.EscapeDataString(CategName);
             string result = HttpUitls.Post(MyUrl, "", "");
             MainRoot respon = JsonConvert.DeserializeObject<MainRoot>(result);
             List<string> list = new List<string>();
@@ -95,7 +96,7 @@ namespace BriraDex
         public List<string> Price(string stafftoken, string shoptoken, string WarChiName)
         {
             string Url = myIni.ReadString("SYSTEM", "URL", "");
-            string MyUrl = Url + "/Staff?act=QueryUnit&stafftoken=" + stafftoken + "&shopid=" + shoptoken + "&WarChiName=" + WarChiName;           
+            string MyUrl = Url + "/Staff?act=QueryUnit&stafftoken=" + stafftoken + "&shopid=" + shoptoken + "&WarChiName=" + Uri.EscapeDataString(WarChiName);           
             string result = HttpUitls.Post(MyUrl, "", "");
             MainRoot respon = JsonConvert.DeserializeObject<MainRoot>(result);
             List<string> list = new List<string>();
@@ -124,7 +125,7 @@ namespace BriraDex
         public List<string> MemberPrice(string stafftoken, string shoptoken, string WarChiName)
         {
             string Url = myIni.ReadString("SYSTEM", "URL", "");
-            string MyUrl = Url + "/Staff?act=QueryUnit&stafftoken=" + stafftoken + "&shopid=" + shoptoken + "&WarChiName=" + WarChiName;
+            string MyUrl = Url + "/Staff?act=QueryUnit&stafftoken=" + stafftoken + "&shopid=" + shoptoken + "&WarChiName=" + Uri.EscapeDataString(WarChiName);
             string result = HttpUitls.Post(MyUrl, "", "");
             MainRoot respon = JsonConvert.DeserializeObject<MainRoot>(result);
             List<string> list = new List<string>();
@@ -146,7 +147,7 @@ namespace BriraDex
         public List<string> tasteS(string stafftoken, string shoptoken, string WarChiName)
         {
             string Url = myIni.ReadString("SYSTEM", "URL", "");
-            string MyUrl = Url + "/Staff?act=QueryKouWei&stafftoken=" + stafftoken + "&shopid=" + shoptoken + "&WarChiName=" + WarChiName;
+            string MyUrl = Url + "/Staff?act=QueryKouWei&stafftoken=" + stafftoken + "&shopid=" + shoptoken + "&WarChiName=" + Uri.EscapeDataString(WarChiName);
             string result = HttpUitls.Post(MyUrl, "", "");
             MainRoot respon = JsonConvert.DeserializeObject<MainRoot>(result);
             List<string> list = new List<string>();

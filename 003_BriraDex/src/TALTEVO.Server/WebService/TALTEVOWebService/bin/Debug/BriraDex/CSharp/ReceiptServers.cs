@@ -203,7 +203,7 @@ namespace BriraDex
             string staffToken = this.myIni.ReadString("SYSTEM", "StaffToken", "");
             string str2 = this.myIni.ReadString("SYSTEM", "ShopID", "");
             string str3 = this.myIni.ReadString("SYSTEM", "URL", "");
-            string str6 = str3 + "/Staff?act=QueryMemberInfo&Phone=" + Encode(Phone) + "&MemCarId=" + Encode(MemCarId) + "&MemCarName=" + Encode(MemCarName) + "&condition = 正常&StaffToken=" + Encode(staffToken) + "&ShopID=" + Encode(str2);
+            string str6 = str3 + "/Staff?act=QueryMemberInfo&Phone=" + Encode(Phone) + "&MemCarId=" + Encode(MemCarId) + "&MemCarName=" + Encode(MemCarName) + "&condition=" + Encode("正常") + "&StaffToken=" + Encode(staffToken) + "&ShopID=" + Encode(str2);
             string json = HttpUitls.Post(str6, "", "");
             MainRoot mainRoot = JsonConvert.DeserializeObject<MainRoot>(json);
             if (mainRoot.Status == 200)
