@@ -9,5 +9,5 @@ server=$!
 trap 'kill $server' INT TERM
 sleep 2
 mkdir -p "${XDG_DESKTOP_DIR:-$HOME/Desktop}"
-(cd 002_ZaltaTia/bin/Debug/net48 && exec mono ZaltaTia.exe) &
+(cd ZaltaTia/bin/Debug/net48 && exec mono ZaltaTia.exe) &
 wait $server
