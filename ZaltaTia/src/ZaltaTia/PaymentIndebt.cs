@@ -100,19 +100,19 @@ namespace ZaltaTia
 		{
 			this.PaymentPanel.Controls.Clear();
 			this.PriceLabel.Text = "收款金额：" + this.Price.ToString();
-			List<string> list = this.ReceiptManage.Payment();
-			List<SkinRadioButton> list2 = new List<SkinRadioButton>();
-			for (int i = 0; i < list.Count; i++)
+			List<string> Paylist = this.ReceiptManage.Payment();
+			List<SkinRadioButton> RadioButtonList = new List<SkinRadioButton>();
+			for (int i = 0; i < Paylist.Count; i++)
 			{
-				list2.Add(new SkinRadioButton
+				RadioButtonList.Add(new SkinRadioButton
 				{
-					Name = list[i],
-					Text = list[i],
+					Name = Paylist[i],
+					Text = Paylist[i],
 					AutoSize = true,
 					Font = this.PaymentPanel.Font
 				});
-				list2[i].Click += new EventHandler(this.SkinRadioButtonCkecKed);
-				this.PaymentPanel.Controls.Add(list2[i]);
+				RadioButtonList[i].Click += new EventHandler(this.SkinRadioButtonCkecKed);
+				this.PaymentPanel.Controls.Add(RadioButtonList[i]);
 			}
 			if (this.body.Length == 0)
 			{
@@ -180,13 +180,13 @@ namespace ZaltaTia
 			if (e.KeyChar == '\r' && (this.timer == null || !this.timer.Enabled))
 			{
 				this.Payment = this.scanCheck.Text;
-				string text = this.Auth_code_txt.Text;
+				string auth_code = this.Auth_code_txt.Text;
 				string total_fee = Math.Round(this.Price * 100f).ToString();
-				T_BTC t_BTC = new T_BTC
+				T_BTC T_BTC = new T_BTC
 				{
 					Channel_trade_no = "",
 					Total_fee = total_fee,
-					Auth_code = text,
+					Auth_code = auth_code,
 					Body = this.body,
 					Shop_no = this.shop_no,
 					Terminal_id = this.terminal_id,
@@ -195,21 +195,18 @@ namespace ZaltaTia
 					Terminal_time = Convert.ToDateTime(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")),
 					Terminal = ""
 				};
-				string text2 = this.ReceiptManage.InsertBTC(t_BTC);
-				if (text2.Length != 0)
+				string out_trade_no = this.ReceiptManage.InsertBTC(T_BTC);
+				if (out_trade_no.Length != 0)
 				{
-					this.out_trade = text2;
-					string text3 = this.ReceiptManage.createOrderSaobei(text2, total_fee, text, this.body, this.shop_no, this.terminal_id, this.key, "000", DateTime.Now.ToString("yyyyMMddHHmmss"));
-					string[] array = text3.Split(new char[]
+					this.out_trade = out_trade_no;
+					string result = this.ReceiptManage.createOrderSaobei(out_trade_no, total_fee, auth_code, this.body, this.shop_no, this.terminal_id, this.key, "000", DateTime.Now.ToString("yyyyMMddHHmmss"));
+					string[] State = result.Split('|');
+					if (State[0] == "1")
 					{
-						'|'
-					});
-					if (array[0] == "1")
-					{
-						this.ReceiptManage.UPdatafill(this.out_trade, array[1], "支付成功", "");
+						this.ReceiptManage.UPdatafill(this.out_trade, State[1], "支付成功", "");
 						this.InsertPI();
 					}
-					else if (array[0] == "0")
+					else if (State[0] == "0")
 					{
 						ExitSYS.show("提示", "等待支付");
 						this.timer = new Timer(this.components);
@@ -217,9 +214,9 @@ namespace ZaltaTia
 						timer.Tick += new EventHandler(this.queryS);
 						timer.Start();
 					}
-					else if (array[0] == "-1")
+					else if (State[0] == "-1")
 					{
-						MessageBox.Show(array[1]);
+						MessageBox.Show(State[1]);
 					}
 				}
 			}
@@ -227,33 +224,30 @@ namespace ZaltaTia
 
 		public void queryS(object sender, EventArgs e)
 		{
-			string text = this.ReceiptManage.querySaobei(this.out_trade);
-			string[] array = text.Split(new char[]
-			{
-				'|'
-			});
+			string query = this.ReceiptManage.querySaobei(this.out_trade);
+			string[] queryStatus = query.Split('|');
 			this.S += 5;
 			Timer timer = sender as Timer;
 			if (this.S <= 60)
 			{
-				if (array[0] == "1")
+				if (queryStatus[0] == "1")
 				{
 					if (timer != null)
 					{
 						timer.Stop();
 					}
-					MessageBox.Show("收款成功\r\n" + array[1]);
-					this.ReceiptManage.UPdatafill(this.out_trade, array[1], "支付成功", "");
+					MessageBox.Show("收款成功\r\n" + queryStatus[1]);
+					this.ReceiptManage.UPdatafill(this.out_trade, queryStatus[1], "支付成功", "");
 					this.S = 0;
 					this.InsertPI();
 				}
-				else if (array[0] == "-1")
+				else if (queryStatus[0] == "-1")
 				{
 					if (timer != null)
 					{
 						timer.Stop();
 					}
-					MessageBox.Show("收款失败\r\n" + array[1]);
+					MessageBox.Show("收款失败\r\n" + queryStatus[1]);
 					this.S = 0;
 				}
 			}
@@ -274,9 +268,9 @@ namespace ZaltaTia
 			if (this.scanCheck.Checked)
 			{
 				this.Auth_code_txt.Enabled = true;
-				foreach (object current in this.PaymentPanel.Controls)
+				foreach (object item in this.PaymentPanel.Controls)
 				{
-					SkinRadioButton skinRadioButton = (SkinRadioButton)current;
+					SkinRadioButton skinRadioButton = (SkinRadioButton)item;
 					skinRadioButton.Checked = false;
 				}
 			}
