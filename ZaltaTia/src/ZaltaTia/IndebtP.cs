@@ -40,41 +40,40 @@ namespace ZaltaTia
             T_Order.StName1 = Program.StName.ToString();//员工
             T_Order.Discount = 1;//折扣
             T_Order.IndebtId = CardLab.Text.Split(':')[1];
-            ModelS.T_Order ORDER = T_Order;
             #endregion
 
             #region 销售商品
             try
             {
-                int x = 0;
+                int OrderID = 0;
                 ModelS.T_OrderShop[] OrderShop = new ModelS.T_OrderShop[MainWater.SkinListBoxS.Items.Count];
-                x = Convert.ToInt32(ReceiptManage.InsertOrders(ORDER));
-                if (x != -1)
+                OrderID = Convert.ToInt32(ReceiptManage.InsertOrders(T_Order));
+                if (OrderID != -1)
                 {
                     for (int i = 0; i < MainWater.SkinListBoxS.Items.Count; i++)
                     {
-                        string UnitName = "";
-                        string Taster = "";
+                        string name = "";
+                        string taste = "";
                         try
                         {
-                            UnitName = MainWater.SkinListBoxS.Items[i].Text.Split(' ')[0].Split('/')[1];
-                            Taster = MainWater.SkinListBoxS.Items[i].Text.Split(' ')[0].Split('/')[0];
+                            name = MainWater.SkinListBoxS.Items[i].Text.Split(' ')[0].Split('/')[1];
+                            taste = MainWater.SkinListBoxS.Items[i].Text.Split(' ')[0].Split('/')[0];
                         }
                         catch (Exception)
                         {
-                            UnitName = MainWater.SkinListBoxS.Items[i].Text.Split(' ')[0];
-                            Taster = "";
+                            name = MainWater.SkinListBoxS.Items[i].Text.Split(' ')[0];
+                            taste = "";
                         }
 
                         OrderShop[i] = new ModelS.T_OrderShop
                          {
-                             OrderId1 = x,//订单ID
-                             ShopName1 = UnitName,//产品名称
+                             OrderId1 = OrderID,//订单ID
+                             ShopName1 = name,//产品名称
                              Unit1 = (MainWater.SkinListBoxS.Items[i].Text.Split(')')[1]).Split(':')[0],//产品规格
                              Amount1 = 1,//产品数量
                              Price1 = float.Parse((MainWater.SkinListBoxS.Items[i].Text.Split(')')[1]).Split(':')[1]),//产品原价
                              StName1 = Program.StName.ToString(),
-                             Taste1 = Taster
+                             Taste1 = taste
                          };
 
                     }
@@ -93,9 +92,7 @@ namespace ZaltaTia
                            Id1 = Convert.ToInt32(CardLab.Text.Split(':')[1]),  //挂账编号
                            SumMoney1 = float.Parse(BalanceTxt.Text.Split(':')[1]) + Price1,//挂账总金额
                        };
-                    ModelS.T_indebt indebt = T_indebt;
-
-                    if (IndebtManage.UpdataI(indebt))
+                    if (IndebtManage.UpdataI(T_indebt))
                     {
                         MainWater.ClearListBox();
                         ExitSYS.show("提示", "收款成功");
@@ -130,14 +127,14 @@ namespace ZaltaTia
             }//检测电话号码
             else
             {
-                List<string> ll = IndebtManage.indebt(CardNumTxt.Text, PhoneTxt.Text, NameTxt.Text);
+                List<string> list = IndebtManage.indebt(CardNumTxt.Text, PhoneTxt.Text, NameTxt.Text);
                 try
                 {
-                    CardLab.Text = "挂账标号:" + ll[0].Split(',')[0];
-                    NameLab.Text = "姓名:" + ll[0].Split(',')[1];
-                    PhoneLab.Text = "手机号码:" + ll[0].Split(',')[3];
-                    LevelLab.Text = "身份证号:" + ll[0].Split(',')[2];
-                    BalanceTxt.Text = "总金额:" + ll[0].Split(',')[5];
+                    CardLab.Text = "挂账标号:" + list[0].Split(',')[0];
+                    NameLab.Text = "姓名:" + list[0].Split(',')[1];
+                    PhoneLab.Text = "手机号码:" + list[0].Split(',')[3];
+                    LevelLab.Text = "身份证号:" + list[0].Split(',')[2];
+                    BalanceTxt.Text = "总金额:" + list[0].Split(',')[5];
                 }
                 catch (Exception)
                 {

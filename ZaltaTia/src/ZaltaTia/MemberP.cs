@@ -62,21 +62,13 @@ namespace ZaltaTia
                 ExitSYS.show("提示","余额不足!");
                 return;
             }
-            float LAmount = 0;
-            try
-            {
-                LAmount = MPrice;
-            }
-            catch (Exception)
-            {
-            }
          
             ModelS.T_Order orders = new ModelS.T_Order()
             {
                 ShopId1 = Convert.ToInt32(GMManage.ReadS("SYSTEM", "ShopID", "")),
                 CreDateTime1 = Convert.ToDateTime(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")),
                 Monetary1 = Price,
-                ActualMonetary1 =LAmount,
+                ActualMonetary1 =MPrice,
                 Payment1 = "会员卡",
                 StName1 = Program.StName.ToString(),
                 Discount = 1,
@@ -94,16 +86,16 @@ namespace ZaltaTia
                     for (int i = 0; i < MainWater.SkinListBoxS.Items.Count; i++)
                     {
                         string name = "";
-                        string bzkz = "";
+                        string taste = "";
                         try
                         {
                             name = MainWater.SkinListBoxS.Items[i].Text.Split(' ')[0].Split('/')[1];
-                            bzkz = MainWater.SkinListBoxS.Items[i].Text.Split(' ')[0].Split('/')[0];
+                            taste = MainWater.SkinListBoxS.Items[i].Text.Split(' ')[0].Split('/')[0];
                         }
                         catch (Exception)
                         {
                             name = MainWater.SkinListBoxS.Items[i].Text.Split(' ')[0];
-                            bzkz = "";
+                            taste = "";
                         }
 
                         OrderShopmodel[i] = new ModelS.T_OrderShop()
@@ -114,7 +106,7 @@ namespace ZaltaTia
                             Amount1 = 1,//数量
                             Price1 = float.Parse(MainWater.SkinListBoxS.Items[i].Text.Split(')')[1].Split(':')[1]),//价格
                             StName1 = Program.StName.ToString(),
-                            Taste1 = bzkz,
+                            Taste1 = taste,
                         };
                     }
                 }

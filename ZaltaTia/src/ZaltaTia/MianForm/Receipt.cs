@@ -177,7 +177,7 @@ namespace ZaltaTia.MianForm
             {
                 actualMonetary = float.Parse(ActualMonetaryLabel.Text.Split('：')[1]);
             }
-            catch (Exception ee)
+            catch (Exception)
             {
             }
             ModelS.T_Order T_Order = new ModelS.T_Order()
@@ -213,28 +213,28 @@ namespace ZaltaTia.MianForm
             {
                 for (int i = 0; i < MainWater.SkinListBoxS.Items.Count; i++)
                 {
-                    string z = "";
-                    string s = "";
+                    string name = "";
+                    string taste = "";
                     //分割商品名和口味
                     try
                     {
-                        z = MainWater.SkinListBoxS.Items[i].Text.Split(' ')[0].Split('/')[1];//全局变量
-                        s = MainWater.SkinListBoxS.Items[i].Text.Split(' ')[0].Split('/')[0];//口味
+                        name = MainWater.SkinListBoxS.Items[i].Text.Split(' ')[0].Split('/')[1];//商品名称
+                        taste = MainWater.SkinListBoxS.Items[i].Text.Split(' ')[0].Split('/')[0];//口味
                     }
-                    catch (Exception ee)
+                    catch (Exception)
                     {
-                        z = MainWater.SkinListBoxS.Items[i].Text.Split(' ')[0];//全局变量
-                        s = "";//口味
+                        name = MainWater.SkinListBoxS.Items[i].Text.Split(' ')[0];//商品名称
+                        taste = "";//口味
                     }
                     T_OrderShop[i] = new ModelS.T_OrderShop()
                     {
                         OrderId1 = Order,
-                        ShopName1 = z,//商品名称
+                        ShopName1 = name,//商品名称
                         Unit1 = MainWater.SkinListBoxS.Items[i].Text.Split(')')[1].Split(':')[0],//单位（斤）
                         Amount1 = 1,//数量
                         Price1 = float.Parse(MainWater.SkinListBoxS.Items[i].Text.Split(')')[1].Split(':')[1]),//价格
                         StName1 = Program.StName.ToString(),//销售员名字
-                        Taste1 = s,//口味
+                        Taste1 = taste,//口味
                     };
                 }
             }else
@@ -341,9 +341,9 @@ namespace ZaltaTia.MianForm
         /// </summary>
         private void IndebtPLab_Click(object sender, EventArgs e)
         {
-            IndebtP uc = new IndebtP();
-            uc.Price1 = Price;
-            if (uc.ShowDialog() == DialogResult.OK)
+            IndebtP indebtP = new IndebtP();
+            indebtP.Price1 = Price;
+            if (indebtP.ShowDialog() == DialogResult.OK)
             {
                 this.DialogResult = DialogResult.OK;
             }
@@ -384,7 +384,7 @@ namespace ZaltaTia.MianForm
         #region code输入回车后 进行扫呗请求
         private void Auth_code_txt_KeyPress(object sender, KeyPressEventArgs e)
         {//textbox事件 输入框
-            if (e.KeyChar == 13 && (timer == null || !timer.Enabled))//等待支付时不再发起
+            if (e.KeyChar == '\r' && (timer == null || !timer.Enabled))//等待支付时不再发起
             {
                 Payment = scanCheck.Text;
                 string Auth_code = Auth_code_txt.Text;//条码或授权码
@@ -406,8 +406,8 @@ namespace ZaltaTia.MianForm
                 if (out_trade_no.Length != 0)
                 {
                     out_trade = out_trade_no;
-                    string ss = ReceiptManage.createOrderSaobei(out_trade_no, Total_fee, Auth_code, body, shop_no, terminal_id, key, "000", DateTime.Now.ToString("yyyyMMddHHmmss"));//测试的时候为000
-                    string[] State = ss.Split('|');
+                    string result = ReceiptManage.createOrderSaobei(out_trade_no, Total_fee, Auth_code, body, shop_no, terminal_id, key, "000", DateTime.Now.ToString("yyyyMMddHHmmss"));//测试的时候为000
+                    string[] State = result.Split('|');
                     if (State[0] == "1")
                     {
                         ReceiptManage.UPdatafill(out_trade, State[1], "支付成功", "");//改变账单本地状态 
