@@ -109,27 +109,27 @@ namespace ZaltaTia
        private void mybutton_clicked(object sender, EventArgs e)
         {
             Button b = (Button)sender;
-            string ss = b.Text.ToString();
+            string key = b.Text.ToString();
             try
             {
-                if (ss.Equals("删除"))
+                if (key.Equals("删除"))
                 {
-                    string s = lastfocustextbox.Text.ToString();
-                    if (s.Length >= 1)
+                    string text = lastfocustextbox.Text.ToString();
+                    if (text.Length >= 1)
                     {
-                        s = s.Substring(0, s.Length - 1);
-                        lastfocustextbox.Text = s;
+                        text = text.Substring(0, text.Length - 1);
+                        lastfocustextbox.Text = text;
                         lastfocustextbox.SelectionStart = lastfocustextbox.Text.Length;
                     }
                     lastfocustextbox.Focus();
                 }
-                else if (ss.Equals("清除"))
+                else if (key.Equals("清除"))
                 {
                     lastfocustextbox.Clear();
                 }
                 else
                 {
-                    lastfocustextbox.AppendText(ss);
+                    lastfocustextbox.AppendText(key);
                 }
             }
             catch (Exception) { }
@@ -164,13 +164,13 @@ namespace ZaltaTia
             List<List<string>> names = LoginManage.ShName();
             for (int i = 0; i < names.Count; i++)
             {
-                string[] aa = names[i].ToArray();
-                for (int j = 0; j < aa.Length; j++)
+                string[] shop = names[i].ToArray();
+                for (int j = 0; j < shop.Length; j++)
                 {
                     if ((j + 1) % 2 == 0)
                     {
-                        string ID = aa[j -1];
-                        string CName = aa[j];
+                        string ID = shop[j -1];
+                        string CName = shop[j];
                         storeListBox.Items.Add(new CCWin.SkinControl.SkinListBoxItem { Text = ID + ":" + CName });
                     }
                 }
@@ -209,10 +209,10 @@ namespace ZaltaTia
         {   
             if (FirstLog)
             {
-                ModelS.T_Users a = new ModelS.T_Users();
-                a.Phone1 = User_txt.Text.Trim();
-                a.PassWord1 = Pawss_txt.Text.Trim();
-                if (LoginManage.IsLogin(a))
+                ModelS.T_Users users = new ModelS.T_Users();
+                users.Phone1 = User_txt.Text.Trim();
+                users.PassWord1 = Pawss_txt.Text.Trim();
+                if (LoginManage.IsLogin(users))
                 {
                     SelectGroup.Location = new System.Drawing.Point(698, 233);
                     SelectGroup.Visible = true;
@@ -245,25 +245,25 @@ namespace ZaltaTia
                 }
                 else
                 {
-                    ModelS.T_Staff LSJ = new ModelS.T_Staff();
-                    LSJ.CashierId1 = User_txt.Text;
-                    LSJ.CaPassWord1 = Pawss_txt.Text;
-                    LSJ.MeetDateTime1 = DateTime.Now;
-                    if (LoginManage.IsMainLog(LSJ))
+                    ModelS.T_Staff staff = new ModelS.T_Staff();
+                    staff.CashierId1 = User_txt.Text;
+                    staff.CaPassWord1 = Pawss_txt.Text;
+                    staff.MeetDateTime1 = DateTime.Now;
+                    if (LoginManage.IsMainLog(staff))
                     {
-                        if (LoginManage.AddMeetDateTime(LSJ))
+                        if (LoginManage.AddMeetDateTime(staff))
                         {
                             Program.LogTime = Convert.ToDateTime(PelraDor.GMManage.Reads("SYSTEM", "LogTime", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")));
-                            Program.StName = LSJ.CashierId1;
+                            Program.StName = staff.CashierId1;
                             Program.StaffToken = PelraDor.GMManage.Reads("SYSTEM", "StaffToken", "");
                             Program.ShopID = PelraDor.GMManage.Reads("SYSTEM", "ShopID", "");
                             if (Program.IsCLogTime == true)
                             {
-                                LSJ.MeetDateTime1 = Convert.ToDateTime(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
-                                Program.LogTime = LSJ.MeetDateTime1;
+                                staff.MeetDateTime1 = Convert.ToDateTime(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+                                Program.LogTime = staff.MeetDateTime1;
                                 GMManage.WriteS("SYSTEM", "LogTime", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
                                 GMManage.WriteS("SYSTEM", "IsCLogTime", "false");
-                                GMManage.WriteS("SYSTEM", "Staff", LSJ.CashierId1);
+                                GMManage.WriteS("SYSTEM", "Staff", staff.CashierId1);
                             }
                             this.DialogResult = DialogResult.OK;
                             
@@ -293,9 +293,9 @@ namespace ZaltaTia
                     if (this.storeListBox.SelectedItem != null)
                     {
                         SelectGroup.Visible = false;
-                        string s=this.storeListBox.SelectedItem.ToString();
+                        string shop=this.storeListBox.SelectedItem.ToString();
                         GMManage.WriteS("SYSTEM", "ShopName",
-                            s.Split(':')[1]);
+                            shop.Split(':')[1]);
                         Program.ShopName = GMManage.ReadS("SYSTEM", "ShopName", "演示门店");
                         storeName.Text = Program.ShopName;
                         storeName.Visible = true;
