@@ -85,11 +85,11 @@ namespace ZaltaTia
         /// </summary>
         private void SM()
         {
-            int r = 0;
-            float e = 0;
-            HandoverManage.ShowMPayment(MView, T_VipMoney, ref r, ref e);
-            MS.Text = r.ToString();
-            MSum.Text = e.ToString();
+            int count = 0;
+            float sum = 0;
+            HandoverManage.ShowMPayment(MView, T_VipMoney, ref count, ref sum);
+            MS.Text = count.ToString();
+            MSum.Text = sum.ToString();
         }
 
         
@@ -170,7 +170,7 @@ namespace ZaltaTia
         /// </summary>
         private void PiceTxt_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if ((!Char.IsNumber(e.KeyChar)) && (e.KeyChar != (char)8) && (e.KeyChar != (char)46))
+            if ((!Char.IsNumber(e.KeyChar)) && (e.KeyChar != '\b') && (e.KeyChar != '.'))
             {
                 e.Handled = true;
             }
@@ -212,13 +212,13 @@ namespace ZaltaTia
         public void run(object obj)//首先定义一个无返回值但是带有参数的函数
         {
 
-            Process event1;//首先定义进程
+            Process process;//首先定义进程
 
-            event1 = new Process();//给 新的应用空间
+            process = new Process();//给 新的应用空间
 
-            event1.StartInfo.FileName = obj.ToString();//定义触发的是什么类影
+            process.StartInfo.FileName = obj.ToString();//定义触发的是什么类影
 
-            event1.Start();//开始
+            process.Start();//开始
         }
 
        /// <summary>

@@ -116,10 +116,10 @@ namespace ZaltaTia
             }
             string Balance = BalanceTxt.Text;
             string[] BalanceS = Balance.Split(':');
-            float B = Single.Parse(BalanceS[1]) + Single.Parse(RechargeTxt.Text);
+            float NewBalance = Single.Parse(BalanceS[1]) + Single.Parse(RechargeTxt.Text);
             ModelS.T_MemberCard T_MC = new ModelS.T_MemberCard()
             {
-                Balance1 = B,
+                Balance1 = NewBalance,
                 Phone1 = PhoneLab.Text.Split(':')[1]
             };
             if (MenberFormManage.UPdata(T_MC))
@@ -150,7 +150,7 @@ namespace ZaltaTia
 
         private void RechargeTxt_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (!Char.IsNumber(e.KeyChar) && e.KeyChar != (char)8 && e.KeyChar != '.')
+            if (!Char.IsNumber(e.KeyChar) && e.KeyChar != '\b' && e.KeyChar != '.')
                 e.Handled = true;
         }
 
@@ -170,7 +170,7 @@ namespace ZaltaTia
         }
         private void Auth_code_txt_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13 && (timer2 == null || !timer2.Enabled))
+            if (e.KeyChar == '\r' && (timer2 == null || !timer2.Enabled))
             {
                 this.Payment = scanCheck.Text;
                 string auth_code = Auth_code_txt.Text;

@@ -78,12 +78,12 @@ namespace ZaltaTia.MianForm
 
 
 
-            string sc = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);;//获取桌面路径
-            string path = Path.Combine(sc, Title + ".csv");//拼接文件保存路径
+            string desktop = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);;//获取桌面路径
+            string path = Path.Combine(desktop, Title + ".csv");//拼接文件保存路径
             StreamWriter sw = new StreamWriter(path, true, System.Text.Encoding.Unicode);//设置编码
 
-            string sb = Title + "\r\n" + "日期：" + date + "\r\n" + "制表人：" + Staff + "\r\n" + "\r\n";
-            sw.Write(sb);
+            string head = Title + "\r\n" + "日期：" + date + "\r\n" + "制表人：" + Staff + "\r\n" + "\r\n";
+            sw.Write(head);
             string Str = "";
             string Caption = "";
             switch (Title)
