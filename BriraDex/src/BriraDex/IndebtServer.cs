@@ -6,7 +6,6 @@ using Newtonsoft.Json;
 using ModelS.API;
 using System.Windows.Forms;
 using ModelS.SQL;
-using ModelS.API;
 
 
 namespace BriraDex
@@ -86,13 +85,13 @@ namespace BriraDex
             return arras;
         }
         //修改欠款
-        public bool UpdataI(T_indebt T_MemberCard)
+        public bool UpdataI(T_indebt T_indebt)
         {
 
             string Token = myIni.ReadString("SYSTEM", "StaffToken", "");//员工口令
             string ShopID = myIni.ReadString("SYSTEM", "ShopID", "");
             string URL = myIni.ReadString("SYSTEM", "URL", "");
-            string url = URL + "/Staff?act=UpdateIndebt&SumMoney=" + T_MemberCard.SumMoney1 + "&Id=" + T_MemberCard.Id1 + "&StaffToken=" + Token + "&ShopID=" + ShopID;
+            string url = URL + "/Staff?act=UpdateIndebt&SumMoney=" + T_indebt.SumMoney1 + "&Id=" + T_indebt.Id1 + "&StaffToken=" + Token + "&ShopID=" + ShopID;
 
             string Rx = TALTEVO.Common.HttpUitls.Post(url, "", "");
             MainRoot Roota = JsonConvert.DeserializeObject<MainRoot>(Rx);
