@@ -124,7 +124,7 @@ namespace ZaltaTia
                 items.Add(skinListBox);
                 try
                 {
-                    expend += float.Parse(PiceTxt.Text);
+                    expend += pice;
                     hand.Text = "= " + Totaltotal.Text + " - " + expend.ToString();
                     handin.Text = "= " + (float.Parse(Totaltotal.Text) - expend);
                     pices = float.Parse(Totaltotal.Text) - expend;

@@ -116,7 +116,7 @@ namespace ZaltaTia
             }
             string Balance = BalanceTxt.Text;
             string[] BalanceS = Balance.Split(':');
-            float NewBalance = Single.Parse(BalanceS[1]) + Single.Parse(RechargeTxt.Text);
+            float NewBalance = Single.Parse(BalanceS[1]) + ReMoney;
             ModelS.T_MemberCard T_MC = new ModelS.T_MemberCard()
             {
                 Balance1 = NewBalance,
@@ -129,7 +129,7 @@ namespace ZaltaTia
                 {
                     VipId1 = MenberFormManage.SM(cardrow[1]).Id1,
                     ReDateTime1 = DateTime.Parse(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")),
-                    ReMoney1 = float.Parse(this.RechargeTxt.Text),
+                    ReMoney1 = ReMoney,
                     PayMethod1 = this.Payment,
                     Cashier1 = Program.StName.ToString()
                 };
